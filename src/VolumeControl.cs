@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class VolumeControl : MonoBehaviour
+{
+    GameObject obj ;
+    public GameObject superman;
+    // Start is called before the first frame update
+    void Start()
+    {
+        // Requires an active object tagged "volume" with a UIVolumeHandler, or Update throws every
+        // frame.
+        obj = GameObject.FindWithTag("volume");
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (superman != null && obj.GetComponent<UIVolumeHandler>().isOn==false)
+        {
+        print("if=on");
+            superman.GetComponent<AudioSource>().mute = true;
+           
+        }
+       
+        
+    }
+}
