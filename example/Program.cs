@@ -49,7 +49,6 @@ public class Scene
         return found;
     }
 
-    // Calls the button's method, then runs one frame of Update.
     public bool Press(string button) => Run(button, BindingFlags.Public) && Run("Update", BindingFlags.NonPublic);
 
     static string Shown(GameObject o) => o.activeSelf ? "shown" : "hidden";

@@ -21,6 +21,8 @@ public class VolumeControl : MonoBehaviour
         print("if=on");
             superman.GetComponent<AudioSource>().mute = true;
            
+        }else if (superman != null){
+            superman.GetComponent<AudioSource>().mute = false;
         }
        
         

@@ -27,7 +27,7 @@ namespace UnityEngine
 
         public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
 
-        // Finds active objects only, the newest first, so a scene built later hides an older one.
+        // Active objects only, newest first.
         public static GameObject Find(string name) => made.FindLast(o => o.activeSelf && o.name == name);
 
         public static GameObject FindWithTag(string tag) => made.FindLast(o => o.activeSelf && o.tag == tag);
@@ -67,7 +67,7 @@ namespace UnityEngine.SceneManagement
 {
     public static class SceneManager
     {
-        // Records the scene asked for; no scene file is loaded.
+        // Records the name only; no scene is loaded.
         public static string lastLoaded;
 
         public static void LoadScene(string name) => lastLoaded = name;

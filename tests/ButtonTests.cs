@@ -34,6 +34,7 @@ public class ButtonTests
         Assert.True(scene.player.GetComponent<AudioSource>().mute);
         scene.Press("onVolume");
         Assert.False(scene.music.GetComponent<AudioSource>().mute);
+        Assert.False(scene.player.GetComponent<AudioSource>().mute);
     }
 
     [Theory]
