@@ -2,21 +2,21 @@ using UnityEngine;
 
 public class VolumeControl : MonoBehaviour
 {
-    GameObject obj ;
+    GameObject volume ;
     public GameObject superman;
     // Start is called before the first frame update
     void Start()
     {
         // Requires an active object tagged "volume" with a UIVolumeHandler, or Update throws every
         // frame.
-        obj = GameObject.FindWithTag("volume");
+        volume = GameObject.FindWithTag("volume");
 
     }
 
     // Update is called once per frame
     void Update()
     {
-        if (superman != null && obj.GetComponent<UIVolumeHandler>().isOn==false)
+        if (superman != null && volume.GetComponent<UIVolumeHandler>().isOn==false)
         {
         print("if=on");
             superman.GetComponent<AudioSource>().mute = true;
